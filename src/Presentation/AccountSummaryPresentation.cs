@@ -1,0 +1,8 @@
+namespace Shared.Presentation;
+
+/// <summary>
+/// Account summary view, returned by IAccountGateway.Summaries.
+/// </summary>
+public class AccountSummaryPresentation
+{
+}

@@ -1,0 +1,8 @@
+namespace Shared.Presentation;
+
+/// <summary>
+/// Categorization suggestion view, returned by ICategorizationGateway.Suggestions.
+/// </summary>
+public class CategorizationSuggestionPresentation
+{
+}

@@ -1,0 +1,8 @@
+namespace Shared.Presentation;
+
+/// <summary>
+/// Dashboard sliding balances view, returned by IDashboardGateway.SlidingBalances.
+/// </summary>
+public class SlidingBalancesPresentation
+{
+}
